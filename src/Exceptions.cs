@@ -49,8 +49,7 @@ namespace Sage.Messaging
 		{
 			// The constructor overload taking a thread is obsolete in later .NET versions, so
 			// changing the runtime may need this line changed.
-			StackTrace stackTrace = new StackTrace(Thread.CurrentThread, true);
-			return errorMsg + string.Format(TRACE_FORMAT, stackTrace.ToString());
+			return errorMsg + string.Format(TRACE_FORMAT, new StackTrace(Thread.CurrentThread, true));
 		}
 
 
