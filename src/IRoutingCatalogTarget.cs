@@ -8,7 +8,7 @@ namespace Sage.Messaging
 	/// A  <b>Target</b> within the <see cref="IRoutingCatalog"/>.  	
 	/// <b>IMPORTANT</b>: Changing an instance that is cached on a 
 	/// MessageTargetDispatcher will <b>not</b> take effect unless the Cache 
-	/// instance is removed. See <c>ITargetCache.RemoveUniversalTargetns</c> 
+	/// instance is removed. See <c>ITargetCache.RemoveUniversalTargets</c> 
 	/// and <c>ITargetCache.RemoveRunningTargets</c>
 	/// </summary>
 	[Guid("32065AF8-3005-3DC2-BD5C-97EE1BD7150E"), 
